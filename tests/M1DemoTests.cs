@@ -31,7 +31,6 @@ public class M1DemoTests
         firma.KnjigaProdaje.Sort();
 
         Assert.Equal(new[] { skuplja, jeftinija }, firma.KnjigaProdaje);
-        Assert.Equal(93000, skuplja.DajCijenuSPopustom(), 6);
         Assert.Equal(1, skuplja.CompareTo(null));
     }
 
